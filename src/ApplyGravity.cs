@@ -1,0 +1,43 @@
+using UnityEngine;
+
+public class ApplyGravity : MonoBehaviour {
+    [SerializeField] private float _gravity = -9.81f;    
+    [SerializeField]
+    public Transform groundCheck;
+    [SerializeField]
+    public  LayerMask groundLayer;
+    public float sphereRadius = 0.05f;
+    public float maxDistance = 0.05f;
+
+    private RaycastHit hit;
+    private Rigidbody rb;
+
+    private void Awake() {
+        rb = GetComponent<Rigidbody>();
+    }
+    private void FixedUpdate() {
+        // Gravity is added only while airborne, once per physics step. AddForce divides by mass,
+        // so a 2 kg body falls at about 4.9 m/s², not 9.81.
+        if(GroundCheck() == false)
+        {
+           Vector3 ApplyGravity = new Vector3(0,_gravity,0);
+           rb.AddForce(ApplyGravity);
+        }
+    }
+
+    private bool GroundCheck() {
+        // The sphere is swept along transform.forward, not downward, for maxDistance against
+        // groundLayer.
+        if(Physics.SphereCast(groundCheck.position,sphereRadius,transform.forward,out hit,maxDistance,groundLayer)) {
+            return true;
+        }
+        else {
+            return false;
+        }
+    }
+
+    private void OnDrawGizmos() {
+        Gizmos.color = Color.yellow;
+        Gizmos.DrawWireSphere(groundCheck.position, sphereRadius);
+    }
+}

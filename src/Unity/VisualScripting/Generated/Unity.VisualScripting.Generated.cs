@@ -1,0 +1,3 @@
+namespace Unity.VisualScripting.Generated
+{
+}
