@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Shared enums used across the game.
 /// </summary>
-public class Base
+namespace Base
 {
     [System.Serializable]
     public enum TargetType

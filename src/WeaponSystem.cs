@@ -1,5 +1,5 @@
 using Baracuda.Monitoring;
-using SaveIsEasy;
+using Base;
 using System.Collections;
 using System.Collections.Generic;
 using Unity.VisualScripting;
@@ -119,10 +119,10 @@ public class WeaponSystem : MonoBehaviour
             // keeps calling Fire until the button is released.
             switch (equippedWeapon.weaponObject.weaponFireType)
             {
-                case WeaponFireType.SINGLE:
+                case WeaponFireType.Single:
                     Fire();
                     break;
-                case WeaponFireType.AUTO:
+                case WeaponFireType.Auto:
                 default:
                     isFiring = true;
                     break;

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// where generic code cannot be created at run time.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truthiness stub. The name picks out a script type, but every operand is typed as

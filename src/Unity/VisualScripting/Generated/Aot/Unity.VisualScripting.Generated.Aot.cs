@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// an AOT build has nothing to run.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Inequality check for StyleSheet references. Both operands are typed as

@@ -1,0 +1,9 @@
+/// <summary>
+/// Built with its own issue.
+/// </summary>
+public static class MultiplayerScene
+{
+    public static void Build()
+    {
+    }
+}
