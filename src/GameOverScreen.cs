@@ -18,8 +18,8 @@ public class GameOverScreen : MonoBehaviour
 
     void Awake()
     {
-        // MyPlayer must be on this same GameObject, or player stays null.
-        player = GetComponent<MyPlayer>();
+        // The panel never carries MyPlayer, so the player is found in the scene.
+        player = FindAnyObjectByType<MyPlayer>();
         manager = FindAnyObjectByType<GManager>();
         gameObject.SetActive(false);
     }

@@ -1,4 +1,5 @@
 using Baracuda.Monitoring;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -37,20 +38,23 @@ public class GlobalData : MonoBehaviour
     }
 
     /// <summary>
-    /// Only the level comes from saved data; the kill count (233) and game length (14.7) are fixed
-    /// values.
+    /// The level, and the most kills and the longest game over the saved maps, each named by its
+    /// map id (zeros when no map is saved).
     /// </summary>
     public string GetHighestScoreOverall()
     {
+        MapData topKills = playerData.mapData.OrderByDescending(m => m.MaxKills).FirstOrDefault() ?? new MapData();
+        MapData longest = playerData.mapData.OrderByDescending(m => m.BestTime).FirstOrDefault() ?? new MapData();
         return $"Top level: {playerData.PlayerLevel}\n" +
-            $"Top Kills: {200 + 33} in Map: MapName\n" +
-            $"Longest Game: {10 + 4.7f}min in Map: MapName\n";
+            $"Top Kills: {topKills.MaxKills} in Map: {topKills.MapId}\n" +
+            $"Longest Game: {longest.BestTime}min in Map: {longest.MapId}\n";
     }
     /// <summary>
-    /// Returns fixed text; the map id is not consulted.
+    /// The current map's saved kills and time, zeros when it has none.
     /// </summary>
     public string GetHightScoreForMap()
     {
-        return "Kills: 100\r\nLivetime: 15min\r\nWaves:15";
+        MapData map = playerData.mapData.Find(m => m.MapId == currentMapId) ?? new MapData();
+        return $"Kills: {map.MaxKills}\r\nLivetime: {map.BestTime}min";
     }
 }

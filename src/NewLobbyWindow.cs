@@ -69,11 +69,11 @@ public class NewLobbyWindow : MonoBehaviour
 
     /// <summary>
     /// The map name stays null until the map dropdown changes, so a lobby cannot be made without
-    /// touching it.
+    /// touching it, nor with an empty name.
     /// </summary>
     public void CreateLobby()
     {
-        if (lobbyName.text.IsUnityNull() || maxPlayers.text.IsUnityNull() || mapname.IsUnityNull())
+        if (string.IsNullOrEmpty(lobbyName.text) || maxPlayers.text.IsUnityNull() || mapname.IsUnityNull())
         {
             MyLobbyManager.Instance.errorWindow.ShowError("Error!", "Fill all fields.");
         }

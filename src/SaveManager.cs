@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 
 /// <summary>
@@ -24,25 +25,59 @@ public class SaveManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Builds a new record on each call, so callers each get their own instance with name
-    /// "PlayerOne" and level 1.
+    /// Reads the saved record on each call, so callers each get their own instance; with no save
+    /// file it is a new record with name "PlayerOne" and level 1.
     /// </summary>
     public MyPlayerData GetPlayerData()
     {
-        _myPlayerData = new MyPlayerData("PlayerOne", 1);
+        string path = Path.Combine(PlayerSavePath, PlayerSaveFilename);
+        if (!File.Exists(path))
+        {
+            _myPlayerData = new MyPlayerData("PlayerOne", 1);
+            return _myPlayerData;
+        }
+        using (BinaryReader reader = new BinaryReader(File.OpenRead(path)))
+        {
+            _myPlayerData = new MyPlayerData(reader.ReadString(), reader.ReadInt32());
+            int count = reader.ReadInt32();
+            for (int i = 0; i < count; i++)
+            {
+                _myPlayerData.mapData.Add(new MapData(reader.ReadInt32(), reader.ReadInt32(), reader.ReadSingle()));
+            }
+        }
         return _myPlayerData;
     }
 
+    /// <summary>
+    /// Writes name, level and each map's record, merged into the saved ones so other maps' records
+    /// stay.
+    /// </summary>
     public void SavePlayerData(MyPlayerData _data)
     {
-
+        MyPlayerData saved = GetPlayerData();
+        foreach (MapData m in _data.mapData)
+        {
+            saved.CheckMapData(m);
+        }
+        using (BinaryWriter writer = new BinaryWriter(File.Create(Path.Combine(PlayerSavePath, PlayerSaveFilename))))
+        {
+            writer.Write(_data.PlayerName);
+            writer.Write(_data.PlayerLevel);
+            writer.Write(saved.mapData.Count);
+            foreach (MapData m in saved.mapData)
+            {
+                writer.Write(m.MapId);
+                writer.Write(m.MaxKills);
+                writer.Write(m.BestTime);
+            }
+        }
     }
     /// <summary>
-    /// Always returns 100 kills and 10.2 time for whatever id is passed.
+    /// The saved record of that map, or null for a map never played.
     /// </summary>
     public MapData GetMapData(int mapId)
     {
-        return new MapData(mapId, 100, 10.2f);
+        return GetPlayerData().mapData.Find(m => m.MapId == mapId);
     }
 }
 /// <summary>
@@ -77,7 +112,7 @@ public class MyPlayerData
     /// Replaces kills and time of an entry with the same MapId, else appends; values are
     /// overwritten, not compared against older bests.
     /// </summary>
-    void CheckMapData(MapData _data)
+    public void CheckMapData(MapData _data)
     {
         bool isFound = false;
         foreach (MapData m in mapData)

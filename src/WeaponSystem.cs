@@ -331,8 +331,8 @@ public class WeaponSystem : MonoBehaviour
         {
             currIndex = 0;
         }
-        ShowCrosshair();
         equippedWeapon = weapons[currIndex];
+        ShowCrosshair();
 
         // Switching always selects the weapon's first bullet type.
         if(equippedWeapon.bullets.Count > 0)

@@ -13,7 +13,12 @@ namespace UnityEngine
         public static void Start(string scene)
         {
             Engine.pendingScene = null;
-            foreach (GameObject go in Engine.objects.ToArray()) go.destroyed = true;
+            // Its components go with each object, so the singletons' Instance reads as destroyed.
+            foreach (GameObject go in Engine.objects.ToArray())
+            {
+                go.destroyed = true;
+                foreach (Component c in go.components) c.destroyed = true;
+            }
             Engine.objects.Clear();
             Engine.invokes.Clear();
             Engine.coroutines.Clear();

@@ -298,6 +298,8 @@ namespace UnityEngine
                 building = false;
             }
             WakeAll();
+            // Start runs before the loaded scene's first frame shows, as in Unity.
+            Each("Start", b => !b.started && (b.started = true));
         }
     }
 

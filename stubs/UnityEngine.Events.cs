@@ -74,6 +74,7 @@ namespace UnityEditor.Events
         public static void AddPersistentListener<T0>(UnityEventBase unityEvent, UnityAction<T0> call) => Add(unityEvent, call, null, false);
         public static void AddStringPersistentListener(UnityEventBase unityEvent, UnityAction<string> call, string argument) => Add(unityEvent, call, argument, true);
         public static void AddIntPersistentListener(UnityEventBase unityEvent, UnityAction<int> call, int argument) => Add(unityEvent, call, argument, true);
+        public static void AddBoolPersistentListener(UnityEventBase unityEvent, UnityAction<bool> call, bool argument) => Add(unityEvent, call, argument, true);
         public static void AddObjectPersistentListener<T>(UnityEventBase unityEvent, UnityAction<T> call, T argument) where T : UnityEngine.Object => Add(unityEvent, call, argument, true);
 
         static void Add(UnityEventBase unityEvent, Delegate call, object argument, bool hasArgument)
