@@ -51,6 +51,20 @@ public static class Kit
         return canvas;
     }
 
+    /// <summary>
+    /// The error window with its canvas, title, message and OK. Saved active: its Awake hides it.
+    /// </summary>
+    public static ErrorWindow ErrorWindow()
+    {
+        Canvas canvas = Canvas("ErrorWindow");
+        ErrorWindow window = canvas.gameObject.AddComponent<ErrorWindow>();
+        window.canvas = canvas;
+        window.titleText = Text(window.transform, "Title");
+        window.messageText = Text(window.transform, "Message");
+        Button(window.transform, "OK", window.HideError);
+        return window;
+    }
+
     public static TextMeshProUGUI Text(Transform parent, string name, string text = "")
     {
         TextMeshProUGUI label = Add<TextMeshProUGUI>(name, parent);

@@ -25,13 +25,7 @@ public static class MultiplayerScene
         Kit.Button(lobby, "Back", manager.BtnBack);
         manager.newLobbyWindow = NewWindow();
 
-        // Saved active: its Awake hides it.
-        ErrorWindow errorWindow = Kit.Add<ErrorWindow>("ErrorWindow");
-        errorWindow.canvas = errorWindow.gameObject.AddComponent<Canvas>();
-        errorWindow.titleText = Kit.Text(errorWindow.transform, "Title");
-        errorWindow.messageText = Kit.Text(errorWindow.transform, "Message");
-        Kit.Button(errorWindow.transform, "OK", errorWindow.HideError);
-        manager.errorWindow = errorWindow;
+        manager.errorWindow = Kit.ErrorWindow();
     }
 
     /// <summary>

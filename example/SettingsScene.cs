@@ -24,13 +24,7 @@ public static class SettingsScene
         Kit.Button(window.transform, "Save", window.SaveSettings);
         Kit.Button(window.transform, "Close", window.CloseWindow);
 
-        Canvas errorCanvas = Kit.Canvas("ErrorWindow");
-        ErrorWindow error = errorCanvas.gameObject.AddComponent<ErrorWindow>();
-        error.canvas = errorCanvas;
-        error.titleText = Kit.Text(error.transform, "Title");
-        error.messageText = Kit.Text(error.transform, "Message");
-        Kit.Button(error.transform, "OK", error.HideError);
-        window.errorWindow = error;
+        window.errorWindow = Kit.ErrorWindow();
 
         // The inspector's GameObject.SetActive with its box ticked: the window hides itself in Awake.
         UnityEventTools.AddBoolPersistentListener(open.onClick, window.gameObject.SetActive, true);

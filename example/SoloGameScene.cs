@@ -23,12 +23,7 @@ public static class SoloGameScene
         Kit.Button(menu, "Load", manager.BtnLoadScene);
         Kit.Button(menu, "Back", manager.BtnBack);
 
-        ErrorWindow errorWindow = Kit.Add<ErrorWindow>("ErrorWindow");
-        errorWindow.canvas = errorWindow.gameObject.AddComponent<Canvas>();
-        errorWindow.titleText = Kit.Text(errorWindow.transform, "Title");
-        errorWindow.messageText = Kit.Text(errorWindow.transform, "Message");
-        Kit.Button(errorWindow.transform, "OK", errorWindow.HideError);
-        manager.errorWindow = errorWindow;
+        manager.errorWindow = Kit.ErrorWindow();
     }
 
     /// <summary>
