@@ -29,7 +29,6 @@ namespace TMPro
         public class OptionData
         {
             public string text;
-            public Sprite image;
             public OptionData() { }
             public OptionData(string text) => this.text = text;
         }
@@ -57,6 +56,5 @@ namespace TMPro
         }
 
         public void AddOptions(List<OptionData> newOptions) => options.AddRange(newOptions);
-        public void AddOptions(List<string> newOptions) => newOptions.ForEach(o => options.Add(new OptionData(o)));
     }
 }

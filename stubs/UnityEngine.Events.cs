@@ -42,7 +42,6 @@ namespace UnityEngine.Events
     {
         [NonSerialized] Action listeners;
         public void AddListener(UnityAction call) => listeners += new Action(call);
-        public void RemoveAllListeners() => listeners = null;
         public void Invoke()
         {
             InvokePersistent(null);
@@ -55,7 +54,6 @@ namespace UnityEngine.Events
     {
         [NonSerialized] Action<T0> listeners;
         public void AddListener(UnityAction<T0> call) => listeners += new Action<T0>(call);
-        public void RemoveAllListeners() => listeners = null;
         public void Invoke(T0 arg0)
         {
             InvokePersistent(arg0);
@@ -71,9 +69,6 @@ namespace UnityEditor.Events
     public static class UnityEventTools
     {
         public static void AddPersistentListener(UnityEventBase unityEvent, UnityAction call) => Add(unityEvent, call, null, false);
-        public static void AddPersistentListener<T0>(UnityEventBase unityEvent, UnityAction<T0> call) => Add(unityEvent, call, null, false);
-        public static void AddStringPersistentListener(UnityEventBase unityEvent, UnityAction<string> call, string argument) => Add(unityEvent, call, argument, true);
-        public static void AddIntPersistentListener(UnityEventBase unityEvent, UnityAction<int> call, int argument) => Add(unityEvent, call, argument, true);
         public static void AddBoolPersistentListener(UnityEventBase unityEvent, UnityAction<bool> call, bool argument) => Add(unityEvent, call, argument, true);
         public static void AddObjectPersistentListener<T>(UnityEventBase unityEvent, UnityAction<T> call, T argument) where T : UnityEngine.Object => Add(unityEvent, call, argument, true);
 

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace UnityEngine.InputSystem
 {
-    public enum InputActionType { Value, Button, PassThrough }
+    public enum InputActionType { }
 
     public class InputAction
     {

@@ -124,10 +124,6 @@ namespace UnityEngine
             m_Velocity = Vector3.zero;
             angularVelocity = Vector3.zero;
         }
-
-        public void WakeUp() { sleeping = false; }
-
-        public bool IsSleeping() => sleeping;
     }
 
     public struct RaycastHit
@@ -155,12 +151,10 @@ namespace UnityEngine
     public struct ContactPoint
     {
         Vector3 m_Point;
-        Vector3 m_Normal;
 
-        internal ContactPoint(Vector3 point, Vector3 normal) { m_Point = point; m_Normal = normal; }
+        internal ContactPoint(Vector3 point) { m_Point = point; }
 
         public Vector3 point => m_Point;
-        public Vector3 normal => m_Normal;
     }
 
     public class Collision
@@ -169,7 +163,7 @@ namespace UnityEngine
         {
             collider = other;
             rigidbody = other.attachedRigidbody;
-            contacts = new[] { new ContactPoint(point, normal) };
+            contacts = new[] { new ContactPoint(point) };
             this.relativeVelocity = relativeVelocity;
         }
 
@@ -180,7 +174,6 @@ namespace UnityEngine
 
         // As Unity: the other Rigidbody's object when it has one, else the other collider's.
         public GameObject gameObject => rigidbody != null ? rigidbody.gameObject : collider.gameObject;
-        public Transform transform => rigidbody != null ? rigidbody.transform : collider.transform;
     }
 
     public static class Physics

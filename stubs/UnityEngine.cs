@@ -32,10 +32,8 @@ namespace UnityEngine
         public static void Destroy(Object obj) => Engine.Destroy(obj, 0);
         public static void Destroy(Object obj, float t) => Engine.Destroy(obj, t);
 
-        public static T Instantiate<T>(T original) where T : Object => Engine.Instantiate(original, null, null, null);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Engine.Instantiate(original, parent, null, null);
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => Engine.Instantiate(original, null, position, rotation);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => Engine.Instantiate(original, parent, position, rotation);
 
         public static T FindAnyObjectByType<T>() where T : Object => Engine.Find<T>().FirstOrDefault();
         public static T FindObjectOfType<T>() where T : Object => Engine.Find<T>().FirstOrDefault();
@@ -61,7 +59,6 @@ namespace UnityEngine
         public Transform transform { get; }
         public GameObject gameObject => this;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name)
         {
             this.name = name;
@@ -127,7 +124,6 @@ namespace UnityEngine
         public string tag { get => gameObject.tag; set => gameObject.tag = value; }
         public bool CompareTag(string t) => gameObject.CompareTag(t);
         public T GetComponent<T>() => gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
         public T[] GetComponents<T>() => gameObject.GetComponents<T>();
         public T GetComponentInChildren<T>() => gameObject.GetComponentInChildren<T>();
     }
@@ -146,14 +142,12 @@ namespace UnityEngine
                 if (awoken && gameObject.activeInHierarchy) Engine.Call(this, value ? "OnEnable" : "OnDisable", null);
             }
         }
-        public bool isActiveAndEnabled => isEnabled && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
     {
         public void Invoke(string methodName, float time) => Engine.invokes.Add(new Engine.Invocation { owner = this, method = methodName, due = Time.timeAsDouble + time, rate = -1 });
         public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.invokes.Add(new Engine.Invocation { owner = this, method = methodName, due = Time.timeAsDouble + time, rate = repeatRate });
-        public void CancelInvoke() => Engine.invokes.RemoveAll(i => i.owner == (object)this);
         public void CancelInvoke(string methodName) => Engine.invokes.RemoveAll(i => i.owner == (object)this && i.method == methodName);
         public bool IsInvoking(string methodName) => Engine.invokes.Any(i => i.owner == (object)this && i.method == methodName);
 
@@ -164,9 +158,6 @@ namespace UnityEngine
             Engine.Step(co);
             return co;
         }
-        public void StopCoroutine(Coroutine co) => Engine.coroutines.Remove(co);
-        public void StopAllCoroutines() => Engine.coroutines.RemoveAll(c => c.owner == this);
-        public static void print(object message) => Debug.Log(message);
     }
 
     public sealed class Coroutine : YieldInstruction
@@ -184,8 +175,6 @@ namespace UnityEngine
         internal readonly float seconds;
         public WaitForSeconds(float seconds) => this.seconds = seconds;
     }
-
-    public enum Space { World, Self }
 
     public class Transform : Component, IEnumerable
     {
@@ -226,19 +215,14 @@ namespace UnityEngine
             get => parentTransform == null ? localRotation : parentTransform.rotation * localRotation;
             set => localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
         }
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value.x, value.y, value.z); }
         public Vector3 forward => rotation * Vector3.forward;
-        public Vector3 up => rotation * Vector3.up;
-        public Vector3 right => rotation * Vector3.right;
 
         public void LookAt(Transform target) => LookAt(target.position);
         public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position);
         public void Rotate(float x, float y, float z) => localRotation = localRotation * Quaternion.Euler(x, y, z);
-        public void Rotate(Vector3 eulers) => Rotate(eulers.x, eulers.y, eulers.z);
 
         public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
-        public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
         public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
     }
 
@@ -256,9 +240,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Console.Out.WriteLine(message);
-        public static void LogWarning(object message) => Console.Out.WriteLine(message);
-        public static void LogError(object message) => Console.Error.WriteLine(message);
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration = 0) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration = 0) { }
     }
@@ -271,16 +252,14 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static bool isPlaying => true;
         public static void Quit() => Engine.quitRequested = true;
     }
 
-    public enum CursorLockMode { None, Locked, Confined }
+    public enum CursorLockMode { None, Locked }
 
     public static class Cursor
     {
         public static CursorLockMode lockState { get; set; }
-        public static bool visible { get; set; } = true;
     }
 
     public enum KeyCode
@@ -295,8 +274,6 @@ namespace UnityEngine
     {
         internal static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
         public static bool GetKeyDown(KeyCode key) => down.Contains(key);
-        public static bool GetKey(KeyCode key) => held.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => up.Contains(key);
     }
 
     public static class JsonUtility
@@ -365,7 +342,6 @@ namespace UnityEngine
         }
     }
     public class SkinnedMeshRenderer : Renderer { }
-    public class MeshRenderer : Renderer { }
 
     public sealed class AudioClip : Object
     {
@@ -380,7 +356,6 @@ namespace UnityEngine
         public bool loop;
         public bool isPlaying => clip != null && (loop ? playedAt > double.NegativeInfinity : Time.timeAsDouble < playedAt + clip.length);
         public void Play() => playedAt = Time.timeAsDouble;
-        public void Stop() => playedAt = double.NegativeInfinity;
     }
 
     public class ParticleSystem : Component
@@ -388,7 +363,6 @@ namespace UnityEngine
         bool playing;
         public bool isPlaying => playing;
         public void Play() => playing = true;
-        public void Stop() => playing = false;
     }
 
     public struct AnimatorStateInfo
@@ -465,7 +439,6 @@ namespace UnityEngine.SceneManagement
 
     public class AsyncOperation : YieldInstruction
     {
-        public bool isDone => true;
     }
 
     public static class SceneManager
