@@ -1,3 +1,4 @@
+using System.Reflection;
 using TMPro;
 using UnityEditor.Events;
 using UnityEngine;
@@ -42,6 +43,37 @@ public static class Kit
         asset.name = name;
         Scenes.Assets.Add(asset);
         return asset;
+    }
+
+    /// <summary>
+    /// Sets a private [SerializeField] field, as the inspector does.
+    /// </summary>
+    public static void Inspector(object target, string field, object value)
+    {
+        target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
+    }
+
+    /// <summary>
+    /// A pickup: its trigger, the spot for the weapon's model and the minimap icon, and the label
+    /// with the icon, name and amount, all dressed by ItemPickup from its asset.
+    /// </summary>
+    public static ItemPickup Pickup(Transform parent, string name, Vector3 position, ScriptableObject item, Base.PickupType type, int amount)
+    {
+        ItemPickup pickup = Add<ItemPickup>(name, parent, position);
+        BoxCollider trigger = pickup.gameObject.AddComponent<BoxCollider>();
+        trigger.isTrigger = true;
+        trigger.center = new Vector3(0, 0.5f, 0);
+        pickup.item = item;
+        pickup.pickupType = type;
+        pickup.amount = amount;
+        pickup.prefabPosition = Obj("Model", pickup.transform, new Vector3(0, 0.5f, 0)).transform;
+        pickup.minimapIconPosition = Obj("MinimapIcon", pickup.transform, new Vector3(0, 10, 0)).transform;
+        Transform label = Canvas("Label", 0, pickup.transform).transform;
+        label.localPosition = new Vector3(0, 1.5f, 0);
+        pickup.pickupIcon = Image(label, "Icon");
+        pickup.itemName = Text(label, "Name");
+        pickup.itemAmount = Text(label, "Amount");
+        return pickup;
     }
 
     public static Canvas Canvas(string name, int sortingOrder = 0, Transform parent = null)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 
 // The map scenes (Farmland, Canyon, Volcano share this layout). World units, y up, the player
@@ -172,7 +171,7 @@ public static class MapScene
         EnemyAI ai = zombie.AddComponent<EnemyAI>();
         ai.PlayerTag = "Player";
         ai.ObjectTag = "Building";
-        Inspector(zombie.AddComponent<LootManager>(), "loot", loot);
+        Kit.Inspector(zombie.AddComponent<LootManager>(), "loot", loot);
 
         BoxCollider box = zombie.AddComponent<BoxCollider>();
         box.center = new Vector3(0, 1, 0);
@@ -194,29 +193,9 @@ public static class MapScene
         gold.MoneyName = "Gold";
         gold.MoneyIcon = Kit.Sprite("coin");
 
-        ItemPickup pickup = Kit.Add<ItemPickup>("MoneyPickup", prefabs);
-        pickup.item = gold;
-        pickup.pickupType = Base.PickupType.Money;
-        pickup.amount = 25;
-        SphereCollider trigger = pickup.gameObject.AddComponent<SphereCollider>();
-        trigger.isTrigger = true;
+        ItemPickup pickup = Kit.Pickup(prefabs, "MoneyPickup", Vector3.zero, gold, Base.PickupType.Money, 25);
         pickup.gameObject.AddComponent<RotateGameObject>().rotationSpeed = 90;
-        pickup.minimapIconPosition = Kit.Obj("MinimapIcon", pickup.transform, new Vector3(0, 5, 0)).transform;
-        pickup.prefabPosition = Kit.Obj("Model", pickup.transform).transform;
-        Transform label = Kit.Canvas("Label", 0, pickup.transform).transform;
-        label.localPosition = new Vector3(0, 1, 0);
-        pickup.pickupIcon = Kit.Image(label, "Icon");
-        pickup.itemName = Kit.Text(label, "ItemName");
-        pickup.itemAmount = Kit.Text(label, "Amount");
         return pickup;
-    }
-
-    /// <summary>
-    /// A private [SerializeField], set as the inspector sets it.
-    /// </summary>
-    static void Inspector(object target, string field, object value)
-    {
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
     }
 
     static void BuildHud()

@@ -1,4 +1,3 @@
-using System.Reflection;
 using Base;
 using TMPro;
 using UnityEngine;
@@ -107,14 +106,14 @@ public static class MapWeapons
         cash.MoneyIcon = cashIcon;
 
         Transform pickups = Kit.Obj("Pickups").transform;
-        Pickup(pickups, "RiflePickup", new Vector3(-2, 0, -5), rifle, PickupType.Weapon, 1);
-        Pickup(pickups, "RoundsPickup", new Vector3(0, 0, -5), rounds, PickupType.Bullet, 90);
-        Pickup(pickups, "LauncherPickup", new Vector3(2, 0, -5), launcher, PickupType.Weapon, 1);
-        Pickup(pickups, "FragPickup", new Vector3(-2, 0, -8), frag, PickupType.Bullet, 12);
-        Pickup(pickups, "StickyPickup", new Vector3(0, 0, -8), sticky, PickupType.Bullet, 12);
-        Pickup(pickups, "MinePickup", new Vector3(2, 0, -8), mine, PickupType.Bullet, 12);
-        Pickup(pickups, "SpareRiflePickup", new Vector3(-2, 0, -10), rifle, PickupType.Weapon, 1);
-        Pickup(pickups, "CashPickup", new Vector3(2, 0, -10), cash, PickupType.Money, 50);
+        Kit.Pickup(pickups, "RiflePickup", new Vector3(-2, 0, -5), rifle, PickupType.Weapon, 1);
+        Kit.Pickup(pickups, "RoundsPickup", new Vector3(0, 0, -5), rounds, PickupType.Bullet, 90);
+        Kit.Pickup(pickups, "LauncherPickup", new Vector3(2, 0, -5), launcher, PickupType.Weapon, 1);
+        Kit.Pickup(pickups, "FragPickup", new Vector3(-2, 0, -8), frag, PickupType.Bullet, 12);
+        Kit.Pickup(pickups, "StickyPickup", new Vector3(0, 0, -8), sticky, PickupType.Bullet, 12);
+        Kit.Pickup(pickups, "MinePickup", new Vector3(2, 0, -8), mine, PickupType.Bullet, 12);
+        Kit.Pickup(pickups, "SpareRiflePickup", new Vector3(-2, 0, -10), rifle, PickupType.Weapon, 1);
+        Kit.Pickup(pickups, "CashPickup", new Vector3(2, 0, -10), cash, PickupType.Money, 50);
     }
 
     static ParticleSystem Particle(Transform prefabs, string name, params string[] parts)
@@ -135,8 +134,8 @@ public static class MapWeapons
         CrosshairController crosshair = Kit.Add<CrosshairController>(name, prefabs);
         Image image = crosshair.gameObject.AddComponent<Image>();
         image.sprite = Kit.Sprite(name);
-        Inspector(crosshair, "crosshair", look);
-        Inspector(crosshair, "image", image);
+        Kit.Inspector(crosshair, "crosshair", look);
+        Kit.Inspector(crosshair, "image", image);
         return crosshair;
     }
 
@@ -209,35 +208,5 @@ public static class MapWeapons
         bullet.SplashEffect = splash;
         bullet.splashSoundEffect = sound;
         bullet.splashRange = splashRange;
-    }
-
-    /// <summary>
-    /// A pickup on the ground: its trigger, the spot for the weapon's model and the minimap icon,
-    /// and the label with the icon, name and amount, all dressed by ItemPickup from its asset.
-    /// </summary>
-    static void Pickup(Transform parent, string name, Vector3 position, ScriptableObject item, PickupType type, int amount)
-    {
-        ItemPickup pickup = Kit.Add<ItemPickup>(name, parent, position);
-        BoxCollider trigger = pickup.gameObject.AddComponent<BoxCollider>();
-        trigger.isTrigger = true;
-        trigger.center = new Vector3(0, 0.5f, 0);
-        pickup.item = item;
-        pickup.pickupType = type;
-        pickup.amount = amount;
-        pickup.prefabPosition = Kit.Obj("Model", pickup.transform, new Vector3(0, 0.5f, 0)).transform;
-        pickup.minimapIconPosition = Kit.Obj("MinimapIcon", pickup.transform, new Vector3(0, 10, 0)).transform;
-        Transform label = Kit.Canvas("Label", 0, pickup.transform).transform;
-        label.localPosition = new Vector3(0, 1.5f, 0);
-        pickup.pickupIcon = Kit.Image(label, "Icon");
-        pickup.itemName = Kit.Text(label, "Name");
-        pickup.itemAmount = Kit.Text(label, "Amount");
-    }
-
-    /// <summary>
-    /// Sets a private [SerializeField] field, as the inspector does.
-    /// </summary>
-    static void Inspector(object target, string field, object value)
-    {
-        target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
     }
 }
