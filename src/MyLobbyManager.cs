@@ -62,8 +62,7 @@ public class MyLobbyManager : MonoBehaviour
         }
         else if (lobbyContentWindow.gameObject.activeSelf == true)
         {
-            lobbyContentWindow.gameObject.SetActive(false);
-            lobbyListWindow.gameObject.SetActive(true);
+            SwitchWindow(lobbyListWindow.gameObject);
         }
     }
 

@@ -127,6 +127,11 @@ public class MultiplayerTests
         Assert.True(Lobby.lobbyListWindow.gameObject.activeSelf);
         Assert.False(Lobby.lobbyContentWindow.gameObject.activeSelf);
 
+        Play.Then("click Join 2");
+        Assert.False(Lobby.lobbyListWindow.gameObject.activeSelf);
+        Assert.True(Lobby.lobbyContentWindow.gameObject.activeSelf);
+
+        Play.Then("click LeaveLobby");
         Assert.Contains("[Solo]", Play.Then("click Back", "show"));
         Assert.Equal(Scenes.MainMenu, SceneManager.GetActiveScene().name);
     }
