@@ -81,12 +81,14 @@ public class CharacterPreview : MonoBehaviour
 
     /// <summary>
     /// A color entry tints the slot's SkinnedMeshRenderer material; any other entry replaces the
-    /// slot's children with a new copy of equipVisual.
+    /// slot's children with a new copy of equipVisual. A slot with no object to edit is left alone.
     /// </summary>
     void UpdateSingleSlot(int slot, CustomizationData slotData)
     {
         GameObject mySlot = baseCharacter.PreviewSlots[slot].objectToEdit;
         
+        if (mySlot == null) { return; }
+
         if (slotData.IsColor)
         {
             // Reading .material creates a per-renderer material copy, so the tint does not change
@@ -94,8 +96,6 @@ public class CharacterPreview : MonoBehaviour
             mySlot.gameObject.GetComponent<SkinnedMeshRenderer>().material.color = slotData.color;
             return;
         }
-
-        if (mySlot == null) { return; }
 
         // Destroy is deferred to the end of the frame, so changing children while looping here is
         // allowed.
@@ -105,6 +105,8 @@ public class CharacterPreview : MonoBehaviour
         }
 
 
+        // An option without a visual, such as a 'none' choice, only clears the slot.
+        if (slotData.equipVisual == null) { return; }
         GameObject tmp = Instantiate(slotData.equipVisual.gameObject, mySlot.transform);
         
     }

@@ -100,8 +100,11 @@ public class CustomizationElement : MonoBehaviour
         selectedIndex = GetSelectedIndex();
         custData = GetCustomizationData();
         title.text = currentSlotType.ToString();
-        // Fails when the slot has no options, because index 0 does not exist.
-        UpdateSellectedValue();
+        // A slot with no options keeps its title only, because index 0 does not exist.
+        if (custData.Count > 0)
+        {
+            UpdateSellectedValue();
+        }
         
     }
 

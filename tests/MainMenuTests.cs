@@ -82,6 +82,24 @@ public class MainMenuTests
     }
 
     [Fact]
+    public void SlotsWithoutAnObjectAVisualOrOptionsAreSkippedWithoutErrors()
+    {
+        Play.Start();
+        CharacterBase male = Object.FindAnyObjectByType<CharacterPreview>().maleCharacter;
+        var options = Object.FindAnyObjectByType<CustomisationOptionsDB>().Customizations;
+        male.PreviewSlots[0].objectToEdit = null;
+        options[2].customizationData[1].equipVisual = null;
+        options[3].customizationData.Clear();
+
+        Play.Then("click Next 1", "click Next 3");
+        CustomizationElement mustache = Object.FindObjectsOfType<CustomizationElement>()[3];
+
+        Assert.Empty(Play.Errors);
+        Assert.Equal("", Worn(male, 2));
+        Assert.Null(Record.Exception(() => mustache.InitData(Base.EquipSlotType.Mustashe)));
+    }
+
+    [Fact]
     public void PreviewAnimatorGetsGoTenSecondsAfterAwakeThenEveryMinute()
     {
         Play.Start("wait 9.9");

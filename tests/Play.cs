@@ -13,6 +13,11 @@ public static class Play
 {
     public static string SaveFolder { get; private set; }
 
+    /// <summary>
+    /// What the last Start or Then wrote to standard error: the exceptions the console logged.
+    /// </summary>
+    public static string Errors { get; private set; }
+
     public static string Start(params string[] commands)
     {
         SaveFolder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
@@ -47,9 +52,11 @@ public static class Play
 
     static string Capture(Action action)
     {
-        TextWriter outBefore = Console.Out;
+        TextWriter outBefore = Console.Out, errorBefore = Console.Error;
         var output = new StringWriter();
+        var errors = new StringWriter();
         Console.SetOut(output);
+        Console.SetError(errors);
         try
         {
             action();
@@ -57,6 +64,8 @@ public static class Play
         finally
         {
             Console.SetOut(outBefore);
+            Console.SetError(errorBefore);
+            Errors = errors.ToString();
         }
         return output.ToString();
     }
