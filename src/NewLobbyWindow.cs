@@ -26,12 +26,13 @@ public class NewLobbyWindow : MonoBehaviour
     }
 
     /// <summary>
-    /// The mode list is filled before the listeners are added, so that fill does not fire
-    /// OnDropdownValueChanged.
+    /// The mode list, and the map list of its first mode, are filled before the listeners are
+    /// added, so those fills do not fire OnDropdownValueChanged.
     /// </summary>
     private void Start()
     {
         GetGameModes();
+        GetMaps(gMode.options[gMode.value].text);
         privacyMode.onValueChanged.AddListener(OnToggleValueChanged);
         map.onValueChanged.AddListener(delegate { OnDropdownValueChanged(map); });
         gMode.onValueChanged.AddListener(delegate { OnDropdownValueChanged(gMode); });

@@ -91,6 +91,7 @@ public class MultiplayerTests
         string shown = Play.Start("click Multiplayer", "click NewLobby", "show");
 
         Assert.Contains("GameMode: Deathmatch (Deathmatch, Respawn, CaptureTheFlag)", shown);
+        Assert.Contains("Map: NONE (NONE, Farmland, Canyon)", shown);
         Assert.Contains("Map: Volcano (NONE, Volcano)", Play.Then("choose GameMode 2", "choose Map 1", "show"));
         shown = Play.Then("choose GameMode 0", "choose Map 2", "toggle Private", "type LobbyName Friday", "type MaxPlayers 8", "click Create");
         Assert.Contains("CreateLobby: Name-Friday MaxPlayers-8 Private-True Map-Canyon Gamemode-Deathmatch", shown);
