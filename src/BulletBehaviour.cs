@@ -129,8 +129,9 @@ public class BulletBehaviour : MonoBehaviour
         {
             Debug.Log("BOOM");
 
-            // This runs on every physics step while a Player or Enemy is inside, so several
-            // explosion coroutines can start before the bullet is destroyed.
+            // The force field goes off with the first contact, so later physics steps before the
+            // bullet is destroyed start no second explosion.
+            forceField.SetActive(false);
             StartCoroutine(ExplodeAfterTime(0));
         }
     }

@@ -20,10 +20,12 @@ public DropdownAttribute (string listPath,  string ItemNameProperty)
 public DropdownAttribute (string listPath)
 {
    ListPath = listPath;
-   // Name order: a Unity object's name, then the string itself, then a primitive's ToString, and
-   // otherwise the value's serialized fields as JSON.
+   // Name order: null for an empty item, a Unity object's name, then the string itself, then a
+   // primitive's ToString, and otherwise the value's serialized fields as JSON.
    GetItemName = (baseMaster, master) 
-       => master is Object
+       => master == null
+           ? null
+           : master is Object
            ? ((Object)master).name
            : master is string
                ? (string)master

@@ -45,8 +45,7 @@ public class Weapon
     {
         if (activeBullet.totalAmount > 0)
         {
-            maxmagazine = activeBullet.totalAmount - weaponObject.magazineCap;
-            activeBullet.MagazineSave = magazine;
+            maxmagazine = activeBullet.totalAmount - magazine;
 
             if (magazine == 0)
             {
@@ -71,9 +70,9 @@ public class Weapon
                 // With a cap of 12 and 5 loaded, 7 rounds are needed.
                 int bulletsToFill = Mathf.Abs(weaponObject.magazineCap - magazine);
 
-                if (bulletsToFill >= activeBullet.totalAmount)
+                if (bulletsToFill >= maxmagazine)
                 {
-                    magazine += activeBullet.totalAmount;
+                    magazine += maxmagazine;
                     maxmagazine = 0;
                 }
                 else
@@ -85,6 +84,7 @@ public class Weapon
                 // Keeps the invariant that the total equals the magazine plus the reserve.
                 activeBullet.totalAmount = magazine + maxmagazine;
             }
+            activeBullet.MagazineSave = magazine;
         }
     }
 

@@ -72,12 +72,12 @@ public class WeaponSystem : MonoBehaviour
         if (weapons.Count > 1)
         {
             NextWeapon();
-            ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet.bulletObject.BulletIcon);
+            ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet?.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet?.bulletObject.BulletIcon);
         }
     }
     private void OnNextBullet(InputAction.CallbackContext context)
     {
-        if (equippedWeapon.IsUnityNull())
+        if (equippedWeapon.IsUnityNull() || !equippedWeapon.HasAmmo())
         {
             return;
         }
@@ -93,9 +93,9 @@ public class WeaponSystem : MonoBehaviour
         {
             return;
         }
-        // A reload starts only when the weapon reports ammo to load; the magazine itself is
-        // refilled when ReloadUIUpdater finishes, not here.
-        if (equippedWeapon.HasAmmo())
+        // A reload starts only when the weapon reports ammo to load and no reload is running; the
+        // magazine itself is refilled when ReloadUIUpdater finishes, not here.
+        if (equippedWeapon.HasAmmo() && !isReloading)
         {
             isReloading = true;
             StartCoroutine(ReloadUIUpdater(equippedWeapon.weaponObject.reloadTime));
@@ -177,8 +177,9 @@ public class WeaponSystem : MonoBehaviour
                 equippedWeapon.magazine--;
                 audioManager.PlayAudioTest(equippedWeapon.weaponObject.fireSound, false);
                 // The remaining count is written to the active bullet as well, so its magazine is
-                // kept for that bullet type.
+                // kept for that bullet type, and the round leaves its total.
                 equippedWeapon.activeBullet.MagazineSave = equippedWeapon.magazine;
+                equippedWeapon.activeBullet.totalAmount--;
                 ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet.bulletObject.BulletIcon);
                 weaponSystemVisual.ShowMuzzleFlash();
                 // canFire stays false until ResetCanFire finishes, which spaces out both single
@@ -298,10 +299,13 @@ public class WeaponSystem : MonoBehaviour
                     break;
                 }
             }
-            // The equipped weapon is reloaded and the HUD refreshed even when no owned weapon took
-            // the bullet.
-            equippedWeapon.Reload();
-            ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet.bulletObject.BulletIcon);
+            // The equipped weapon, when it has ammo, is reloaded and the HUD refreshed even when no
+            // owned weapon took the bullet.
+            if (equippedWeapon.HasAmmo())
+            {
+                equippedWeapon.Reload();
+                ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet.bulletObject.BulletIcon);
+            }
         }
         return anyResult;
     }
@@ -339,10 +343,10 @@ public class WeaponSystem : MonoBehaviour
         {
             equippedWeapon.activeBullet = equippedWeapon.bullets[0];
             ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet.bulletObject.BulletIcon);
+            equippedWeapon.UpdateMagazine();
         }
-        equippedWeapon.UpdateMagazine();
         weaponSystemVisual.ShowWeapon(equippedWeapon.weaponObject);
-        ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet.bulletObject.BulletIcon);
+        ui.weaponUI.SetWeaponData(equippedWeapon.weaponObject.weaponName, equippedWeapon.activeBullet?.bulletObject.bulletName, equippedWeapon.magazine, equippedWeapon.maxmagazine, equippedWeapon.weaponObject.WeaponIcon, equippedWeapon.activeBullet?.bulletObject.BulletIcon);
     }
 
     /// <summary>

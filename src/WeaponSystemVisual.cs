@@ -36,7 +36,7 @@ public class WeaponSystemVisual : MonoBehaviour
     public void ShootAnimation(float speed)
     {
         animator.SetTrigger("Shoot");
-        // The Animator speed is set to fireRate, which is also the cooldown in seconds.
-        animator.speed = speed;
+        // speed is fireRate, the cooldown in seconds, so the animation plays once per cooldown.
+        animator.speed = 1 / speed;
     }
 }

@@ -51,8 +51,8 @@ public class WeaponUI : MonoBehaviour
         {
             bulletName.text = "";
         }
-        // Only maxMag decides the branch; without it the count reads 0/0 whatever mag is.
-        if ((maxMag.HasValue || maxMag.HasValue))
+        // Without both counts the label reads 0/0.
+        if ((mag.HasValue && maxMag.HasValue))
         {
             bulletsCount.text = $"{mag}/{maxMag}";
         }

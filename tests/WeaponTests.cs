@@ -50,7 +50,7 @@ public class WeaponTests
         Assert.Equal("RifleModel(Clone)", Find<WeaponSystemVisual>().weaponSpawnPosition.GetChild(0).name);
 
         shown = Then(Rounds, SpareRifle, Frag, Cash, "show");
-        Assert.Contains("BulletName: Rifle Round\n    BulletsCount: 30/30\n    WeaponIcon: <RifleIcon>\n    BulletIcon: <RoundIcon>", shown);
+        Assert.Contains("BulletName: Rifle Round\n    BulletsCount: 30/60\n    WeaponIcon: <RifleIcon>\n    BulletIcon: <RoundIcon>", shown);
         Assert.Contains("Money: Money: 50", shown);
         Assert.Single(Find<WeaponSystem>().weapons);
         Assert.Equal(new[] { "FragPickup", "LauncherPickup", "MinePickup", "SpareRiflePickup", "StickyPickup" }, Object.FindObjectsOfType<ItemPickup>().Select(p => p.name).Where(n => n.EndsWith("Pickup")).OrderBy(n => n));
@@ -68,27 +68,28 @@ public class WeaponTests
     [Fact]
     public void AutoFiresWhileHeldSingleOnceAClickAndNothingWithoutATarget()
     {
-        Assert.Contains("BulletsCount: 30/30", Map(Rifle, Rounds, Home, "key Mouse0", "show"));
+        Assert.Contains("BulletsCount: 30/60", Map(Rifle, Rounds, Home, "key Mouse0", "show"));
 
         string shown = Then(AimAtEnemy(), "wait 0.1", "key Mouse0", "show");
-        Assert.Contains("BulletsCount: 29/30", shown);
+        Assert.Contains("BulletsCount: 29/60", shown);
         Assert.Contains(Sounds(), s => s.clip.name == "RifleShot" && s.isPlaying);
         GameObject model = Find<WeaponSystemVisual>().currentWeaponVisual;
         Transform muzzle = model.GetComponent<WeaponController>().muzzleFlashPosition;
         Assert.Equal("MuzzleFlash(Clone)", muzzle.GetChild(0).name);
         Assert.True(model.GetComponent<Animator>().GetBool("Shoot"));
+        Assert.Equal(1 / 0.1f, model.GetComponent<Animator>().speed, 3);
         Rigidbody projectile = Find<BulletBehaviour>().GetComponent<Rigidbody>();
         Vector3 toAim = RaycastTarget.Instance.GetTarget().point - projectile.transform.position;
         Assert.True(Vector3.Dot(projectile.velocity.normalized, toAim.normalized) > 0.99f);
         Then("wait 0.52");
         Assert.Equal(0, muzzle.childCount);
 
-        Assert.Contains("BulletsCount: 25/30", Then("hold Mouse0", "wait 0.5", "release Mouse0", "show"));
+        Assert.Contains("BulletsCount: 25/60", Then("hold Mouse0", "wait 0.5", "release Mouse0", "show"));
         shown = Then("wait 0.2", "hold Mouse0", "wait 4", "release Mouse0", "show");
-        Assert.Contains("BulletsCount: 0/30", shown);
+        Assert.Contains("BulletsCount: 0/60", shown);
         Assert.Contains("Warning: Low ammo!", shown);
 
-        Assert.Contains("BulletsCount: 3/4", Then(Launcher, Frag, Home, "hold Mouse0", "wait 2", "release Mouse0", "show"));
+        Assert.Contains("BulletsCount: 3/8", Then(Launcher, Frag, Home, "hold Mouse0", "wait 2", "release Mouse0", "show"));
     }
 
     [Theory]
@@ -120,7 +121,7 @@ public class WeaponTests
             Assert.Equal(0.7f * bullet.splashRange, shownEffect.transform.GetChild(0).localScale.x, 3);
         }
         Assert.Equal(type == BulletBehaviourType.Trigger ? bullet.splashRange : 0, field);
-        Assert.Equal(type == BulletBehaviourType.Trigger, log.Contains("BOOM"));
+        Assert.Equal(type == BulletBehaviourType.Trigger ? 1 : 0, log.Split("BOOM").Length - 1);
         Assert.Null(Find<BulletBehaviour>());
     }
 
@@ -130,11 +131,12 @@ public class WeaponTests
         Map(Rifle, Rounds, Home, Ground, "wait 0.1", "hold Mouse0", "wait 1", "release Mouse0");
 
         string shown = Then("key R", "wait 0.5", "key Mouse0", "show");
-        Assert.Contains("BulletsCount: 22/30", shown);
+        Assert.Contains("BulletsCount: 22/60", shown);
         Assert.Contains("Reloading: 0.52 of 1.5", shown);
-        shown = Then("wait 1.1", "show");
-        Assert.Contains("BulletsCount: 30/22", shown);
+        shown = Then("key R", "wait 1.1", "show");
+        Assert.Contains("BulletsCount: 30/52", shown);
         Assert.DoesNotContain("Reloading", shown);
+        Assert.Contains("BulletsCount: 29/52", Then("key Mouse0", "wait 0.5", "show"));
     }
 
     [Fact]
@@ -142,16 +144,34 @@ public class WeaponTests
     {
         Map(Rifle, Rounds, Home, Ground, "wait 0.1", "key Mouse0", Launcher, Frag, Home, "wait 1", "key Mouse0", Sticky);
 
-        Assert.Contains("BulletName: Frag Grenade\n    BulletsCount: 3/5", Then("key T", "show"));
-        Assert.Contains("BulletName: Sticky Bomb\n    BulletsCount: 4/4", Then("key T", "show"));
+        Assert.Contains("BulletName: Frag Grenade\n    BulletsCount: 3/8", Then("key T", "show"));
+        Assert.Contains("BulletName: Sticky Bomb\n    BulletsCount: 4/8", Then("key T", "show"));
         string shown = Then("key Q", "wait 0.1", "show");
-        Assert.Contains("WeaponName: Rifle\n    BulletName: Rifle Round\n    BulletsCount: 29/31", shown);
+        Assert.Contains("WeaponName: Rifle\n    BulletName: Rifle Round\n    BulletsCount: 29/60", shown);
         Assert.Contains("DotCrosshair(Clone)", shown);
         Assert.Equal("RifleModel(Clone)", Find<WeaponSystemVisual>().currentWeaponVisual.name);
         shown = Then("key Q", "wait 0.1", "show");
-        Assert.Contains("WeaponName: Launcher\n    BulletName: Frag Grenade\n    BulletsCount: 3/5", shown);
+        Assert.Contains("WeaponName: Launcher\n    BulletName: Frag Grenade\n    BulletsCount: 3/8", shown);
         Assert.Contains("RingCrosshair(Clone)", shown);
         Assert.DoesNotContain("DotCrosshair", shown);
+    }
+
+    /// <summary>
+    /// T and Q with a weapon that has no bullets, and ammo for another weapon picked up meanwhile.
+    /// </summary>
+    [Fact]
+    public void AWeaponWithoutBulletsSwitchesAndLetsOtherAmmoBePickedUp()
+    {
+        string shown = Map(Rifle, Launcher, "key T", "key Q", "show");
+        Assert.Contains("WeaponName: Rifle\n    BulletName: \n    BulletsCount: 0/0", shown);
+        Assert.Equal("RifleModel(Clone)", Find<WeaponSystemVisual>().currentWeaponVisual.name);
+        Assert.Empty(Play.Errors);
+
+        shown = Then("key Q", Rounds, "show");
+        Assert.Contains("WeaponName: Launcher\n    BulletName: \n    BulletsCount: 0/0", shown);
+        Assert.DoesNotContain("Name: Rifle Round", shown);
+        Assert.Empty(Play.Errors);
+        Assert.Contains("WeaponName: Rifle\n    BulletName: Rifle Round\n    BulletsCount: 0/90", Then("key Q", "show"));
     }
 
     [Fact]
@@ -221,10 +241,10 @@ public class WeaponTests
 
     [Theory]
     [InlineData(0, 0, 0, 0, 0)]
-    [InlineData(20, 0, 8, 0, 8)]
-    [InlineData(30, 0, 12, 6, 18)]
-    [InlineData(30, 5, 12, 11, 23)]
-    [InlineData(5, 5, 10, 0, 10)]
+    [InlineData(8, 0, 8, 0, 8)]
+    [InlineData(30, 0, 12, 18, 30)]
+    [InlineData(30, 5, 12, 18, 30)]
+    [InlineData(10, 5, 10, 0, 10)]
     [InlineData(30, 12, 12, 18, 30)]
     public void ReloadSplitsTheTotalIntoMagazineAndReserve(int total, int magazine, int newMagazine, int reserve, int newTotal)
     {
@@ -237,7 +257,7 @@ public class WeaponTests
         Assert.Equal(newMagazine, weapon.magazine);
         Assert.Equal(reserve, weapon.maxmagazine);
         Assert.Equal(newTotal, weapon.activeBullet.totalAmount);
-        Assert.Equal(total > 0 ? magazine : 0, weapon.activeBullet.MagazineSave);
+        Assert.Equal(newMagazine, weapon.activeBullet.MagazineSave);
     }
 
     [Fact]
