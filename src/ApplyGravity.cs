@@ -26,9 +26,8 @@ public class ApplyGravity : MonoBehaviour {
     }
 
     private bool GroundCheck() {
-        // The sphere is swept along transform.forward, not downward, for maxDistance against
-        // groundLayer.
-        if(Physics.SphereCast(groundCheck.position,sphereRadius,transform.forward,out hit,maxDistance,groundLayer)) {
+        // The sphere is swept downward for maxDistance against groundLayer.
+        if(Physics.SphereCast(groundCheck.position,sphereRadius,Vector3.down,out hit,maxDistance,groundLayer)) {
             return true;
         }
         else {

@@ -79,7 +79,7 @@ public class EnemyAI : MonoBehaviour
         if (Vector3.Distance(myTarget.position, transform.position) <= 1f)
         {
              animationsController.TreathAnimation();
-            SetTarget(new Target(FindNearestTarget().gameObject, Base.AttackTargetType.GameObject));
+            SetTarget(NearestTarget());
             InitStage = false;
         }
     }
@@ -95,7 +95,7 @@ public class EnemyAI : MonoBehaviour
 
     /// <summary>
     /// Refreshes the building list first, so destroyed buildings are not chosen. Returns null when
-    /// no building is alive; callers read .gameObject on the result straight away.
+    /// no building is alive; NearestTarget then turns to the player.
     /// </summary>
     private GameObject FindNearestTarget()
     {
@@ -118,6 +118,19 @@ public class EnemyAI : MonoBehaviour
         return nearestTarget;
     }
 
+    /// <summary>
+    /// The nearest live building, or the player once no building is left.
+    /// </summary>
+    private Target NearestTarget()
+    {
+        GameObject nearestBuilding = FindNearestTarget();
+        if (nearestBuilding == null)
+        {
+            return new Target(FindAnyObjectByType<MyPlayer>().gameObject, Base.AttackTargetType.Player);
+        }
+        return new Target(nearestBuilding, Base.AttackTargetType.GameObject);
+    }
+
     void Update()
     {
         // While paused nothing moves or starts attacking; an already started InvokeRepeating keeps
@@ -136,9 +149,9 @@ public class EnemyAI : MonoBehaviour
                 Movement();
 
 
-                if (enemyTarget == null && enemyTarget.attackPoint == null)
+                if (enemyTarget == null || enemyTarget.attackPoint == null)
                 {
-                    SetTarget(new Target(FindNearestTarget().gameObject, Base.AttackTargetType.GameObject));
+                    SetTarget(NearestTarget());
                 }
 
                 // TargetInRange builds no new Target; it returns one of the two objects
@@ -147,6 +160,7 @@ public class EnemyAI : MonoBehaviour
                 if (enemyTarget != TargetInRange())
                 {
                     enemyTarget = TargetInRange();
+                    distanceToTarget = Vector3.Distance(transform.position, enemyTarget.attackPoint.position);
                 }
 
 
@@ -203,8 +217,8 @@ public class EnemyAI : MonoBehaviour
     }
 
     /// <summary>
-    /// Rebuilds the player and nearest-building targets each frame, so both must exist: a missing
-    /// MyPlayer or no live building throws here.
+    /// Rebuilds the player and nearest-building targets each frame, so MyPlayer must exist: a
+    /// missing one throws here. With no live building left, both targets are the player.
     /// </summary>
     private void FindTargets()
     {
@@ -212,7 +226,7 @@ public class EnemyAI : MonoBehaviour
 
 
         playerTarget = new Target(myPlayer.gameObject, Base.AttackTargetType.Player);
-        gameObjectTarget = new Target(FindNearestTarget().gameObject, Base.AttackTargetType.GameObject);
+        gameObjectTarget = NearestTarget();
 
 
         // Distances are measured to the attack points, not the object origins.
@@ -277,11 +291,11 @@ public class EnemyAI : MonoBehaviour
 
     /// <summary>
     /// Ignores a target whose object is already the current one, and any object tagged neither
-    /// PlayerTag nor ObjectTag. Needs enemyTarget to be non-null.
+    /// PlayerTag nor ObjectTag.
     /// </summary>
     private void SetTarget(Target _target)
     {
-        if (_target.targetObject != enemyTarget.targetObject)
+        if (enemyTarget == null || _target.targetObject != enemyTarget.targetObject)
         {
             if (_target.targetObject.CompareTag(PlayerTag))
             {
@@ -310,9 +324,9 @@ public class EnemyAI : MonoBehaviour
     /// </summary>
     private void DoAttackTarget()
     {
-        if (enemyTarget == null && enemyTarget.attackPoint == null)
+        if (enemyTarget == null || enemyTarget.attackPoint == null)
         {
-            SetTarget(new Target(FindNearestTarget().gameObject, Base.AttackTargetType.GameObject));
+            SetTarget(NearestTarget());
             RotateTowardsTarget();
             return;
         }

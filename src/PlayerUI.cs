@@ -27,8 +27,7 @@ public class PlayerUI : MonoBehaviour
     public void InitStats(float _health, float _maxHealth, float _xp, float _maxXp)
     {
         HPBar.maxValue = _maxHealth;
-        // The health bar starts full whatever _health is; only its colour uses _health.
-        HPBar.value = _maxHealth;
+        HPBar.value = _health;
 
         XPBar.maxValue = _maxXp;
         XPBar.value = _xp;

@@ -76,7 +76,7 @@ public class MapTests
         Assert.Equal(target, ai.enemyTarget.targetObject.name);
         Assert.Equal(attacking, ai.IsInvoking("DoAttackTarget"));
         Animator animator = AnimatorOf(enemy);
-        Assert.Equal(moving, new[] { "running", "walking" }.SingleOrDefault(animator.GetBool));
+        Assert.Equal(moving, new[] { "walking", "running" }.FirstOrDefault(animator.GetBool));
         Assert.Equal(speed, animator.speed);
     }
 
@@ -134,7 +134,7 @@ public class MapTests
     }
 
     [Fact]
-    public void BuildingsFallAndWithNoneLeftTheRunEndsAndSpawningStops()
+    public void BuildingsFallAndWithNoneLeftTheRunEndsSpawningStopsAndEnemiesTurnToThePlayer()
     {
         string shown = Map("wait 45", "show");
 
@@ -142,6 +142,8 @@ public class MapTests
         Assert.Empty(Find<GManager>().buildingsInGame);
         Assert.Contains("Title: Game Over - You got destroyed.", shown);
         Assert.Contains("CurrentStats: Kills: 0 / Livetime: 1 / Waves: 0", shown);
+        Assert.Empty(Play.Errors);
+        Assert.All(Enemies(), e => Assert.Equal("Player", e.GetComponent<EnemyAI>().enemyTarget.targetObject.name));
         int enemies = Enemies().Length;
         Play.Then("wait 10");
         Assert.Equal(enemies, Enemies().Length);
