@@ -20,8 +20,7 @@ public class ApplyGravity : MonoBehaviour {
         // so a 2 kg body falls at about 4.9 m/s², not 9.81.
         if(GroundCheck() == false)
         {
-           Vector3 ApplyGravity = new Vector3(0,_gravity,0);
-           rb.AddForce(ApplyGravity);
+           rb.AddForce(new Vector3(0,_gravity,0));
         }
     }
 

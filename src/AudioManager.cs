@@ -64,7 +64,7 @@ public class AudioManager : MonoBehaviour
             }
             else
             {
-                audioSource.volume = 1f; ;
+                audioSource.volume = 1f;
             }
 
             audioSourcesList.Add(audioSource);

@@ -109,7 +109,7 @@ public class BulletBehaviour : MonoBehaviour
         forceField.SetActive(true);
         // The collider radius and the visual scale both equal splashRange, so a splashRange of 3
         // gives a radius of 3 and a scale of 3.
-        forceField.gameObject.GetComponent<SphereCollider>().radius = bullet.splashRange;
+        forceField.GetComponent<SphereCollider>().radius = bullet.splashRange;
         forceField.transform.localScale = new Vector3(bullet.splashRange, bullet.splashRange, bullet.splashRange);
     }
 
@@ -141,9 +141,9 @@ public class BulletBehaviour : MonoBehaviour
         ContactPoint contactPoint = collision.contacts[0];
 
         GameObject hitObject = Instantiate(bullet.OnHitEffect, contactPoint.point, Quaternion.identity).gameObject;
-        hitObject.gameObject.GetComponent<ParticleSystem>().Play();
+        hitObject.GetComponent<ParticleSystem>().Play();
         audioManager.PlayAudioTest(bullet.onHitSoundEffect, true);
-        Destroy(hitObject.gameObject, .5f);
+        Destroy(hitObject, .5f);
         
         var enemy = collision.gameObject.GetComponent<Enemy>();
 
@@ -181,7 +181,7 @@ public class BulletBehaviour : MonoBehaviour
         // Only direct children are scaled; the root and deeper descendants keep their scale.
         foreach(Transform allChild in _obj.transform)
         {
-            allChild.transform.localScale = newScale;
+            allChild.localScale = newScale;
         }
     }
 

@@ -68,13 +68,13 @@ public class CharacterPreview : MonoBehaviour
     {
         if (baseCharacter.gender == Base.CharacterGender.Male)
         {
-            maleCharacter.model.gameObject.SetActive(true);
-            femaleCharacter.model.gameObject.SetActive(false);
+            maleCharacter.model.SetActive(true);
+            femaleCharacter.model.SetActive(false);
         }
         else
         {
-            maleCharacter.model.gameObject.SetActive(false);
-            femaleCharacter.model.gameObject.SetActive(true);
+            maleCharacter.model.SetActive(false);
+            femaleCharacter.model.SetActive(true);
         }
     }
   
@@ -93,7 +93,7 @@ public class CharacterPreview : MonoBehaviour
         {
             // Reading .material creates a per-renderer material copy, so the tint does not change
             // the shared asset.
-            mySlot.gameObject.GetComponent<SkinnedMeshRenderer>().material.color = slotData.color;
+            mySlot.GetComponent<SkinnedMeshRenderer>().material.color = slotData.color;
             return;
         }
 
@@ -107,7 +107,7 @@ public class CharacterPreview : MonoBehaviour
 
         // An option without a visual, such as a 'none' choice, only clears the slot.
         if (slotData.equipVisual == null) { return; }
-        GameObject tmp = Instantiate(slotData.equipVisual.gameObject, mySlot.transform);
+        Instantiate(slotData.equipVisual, mySlot.transform);
         
     }
 

@@ -64,7 +64,7 @@ public class CustomizationElement : MonoBehaviour
 
         }
 
-        Debug.Log($"Clicked prevBtn for: {currentSlotType.ToString()} slot with index: {selectedIndex}");
+        Debug.Log($"Clicked prevBtn for: {currentSlotType} slot with index: {selectedIndex}");
     }
     /// <summary>
     /// Wraps from the last option back to the first.
@@ -86,7 +86,7 @@ public class CustomizationElement : MonoBehaviour
         }
 
 
-        Debug.Log($"Clicked prevBtn for: {currentSlotType.ToString()} slot with index: {selectedIndex}");
+        Debug.Log($"Clicked prevBtn for: {currentSlotType} slot with index: {selectedIndex}");
 
     }
     /// <summary>

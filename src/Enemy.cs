@@ -56,7 +56,7 @@ public class Enemy : MonoBehaviour
         enemyAI = GetComponent<EnemyAI>();
         
         gManager = FindAnyObjectByType<GManager>();
-        Instantiate(enemyObject.minimapIcon.gameObject, minimapIconPosition);
+        Instantiate(enemyObject.minimapIcon, minimapIconPosition);
         SetSliderValues();
     }
 

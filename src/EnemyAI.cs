@@ -338,12 +338,12 @@ public class EnemyAI : MonoBehaviour
             case Base.AttackTargetType.GameObject:
                 // The target object must carry DestructableBuilding for GameObject targets and
                 // MyPlayer for Player targets.
-                DestructableBuilding destructableBuilding = enemyTarget.targetObject.gameObject.GetComponent<DestructableBuilding>();
+                DestructableBuilding destructableBuilding = enemyTarget.targetObject.GetComponent<DestructableBuilding>();
                 animationsController.AttackAnimation();
                 destructableBuilding.TakeDamage(enemyScriptableObject.attackDamage);
                 break;
             case Base.AttackTargetType.Player:
-                MyPlayer player = enemyTarget.targetObject.gameObject.GetComponent<MyPlayer>();
+                MyPlayer player = enemyTarget.targetObject.GetComponent<MyPlayer>();
                 animationsController.BiteAnimation();
                 player.TakeDanage(enemyScriptableObject.attackDamage);
                 break;

@@ -83,8 +83,8 @@ public class GManager : MonoBehaviour
         // chosen wave needs at least one enemy.
         int enemyIndex = Random.Range(0, waves[difficultiProgress].enemys.Count);
         int randomPortal = Random.Range(0, portals.Count);
-        var enemy = Instantiate(waves[difficultiProgress].enemys[enemyIndex].gameObject, portals[randomPortal].GetComponent<Portal>().spawnPoint.position, portals[randomPortal].transform.rotation).gameObject.GetComponent<EnemyAI>();
-        enemy.SetInitndPoint(portals[randomPortal].GetComponent<Portal>().endPoint);
+        var enemy = Instantiate(waves[difficultiProgress].enemys[enemyIndex].gameObject, portals[randomPortal].spawnPoint.position, portals[randomPortal].transform.rotation).GetComponent<EnemyAI>();
+        enemy.SetInitndPoint(portals[randomPortal].endPoint);
     }
 
     /// <summary>

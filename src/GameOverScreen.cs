@@ -44,8 +44,8 @@ public class GameOverScreen : MonoBehaviour
             Cursor.lockState = CursorLockMode.None;
             gameObject.SetActive(state);
 
-            // daysAlive is cast to float and stored as BestTime for the current map.
-            MapData _data = new MapData(GlobalData.Instance.currentMapId, manager.kills, (float)manager.daysAlive);
+            // daysAlive is stored as BestTime for the current map.
+            MapData _data = new MapData(GlobalData.Instance.currentMapId, manager.kills, manager.daysAlive);
             MyPlayerData _playerData = new MyPlayerData(GlobalData.Instance.PlayerName, player.PlayerLevel, _data);
             SaveManager.Instance.SavePlayerData(_playerData);
         }

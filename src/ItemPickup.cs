@@ -28,7 +28,7 @@ public class ItemPickup : MonoBehaviour
             switch (pickupType)
             {
                 case Base.PickupType.Weapon:
-                    if (prefabPosition.transform.childCount > 0)
+                    if (prefabPosition.childCount > 0)
                     {
                         // Clears any preview model left in the prefab so only the assigned
                         // weapon's model shows.
@@ -44,7 +44,7 @@ public class ItemPickup : MonoBehaviour
                     Instantiate(weapon.WeaponPrefab, prefabPosition);
                     itemName.text = weapon.name;
                     itemAmount.text = amount.ToString();
-                    Instantiate(weapon.MinimapIcon.gameObject, minimapIconPosition);
+                    Instantiate(weapon.MinimapIcon, minimapIconPosition);
                     break;
                 case Base.PickupType.Bullet:
                     BulletScriptableObject bullet = (BulletScriptableObject)item;

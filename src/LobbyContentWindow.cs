@@ -76,7 +76,7 @@ public class LobbyContentWindow : MonoBehaviour
     {
         currentTime = totalTime;
 
-        if (contentElement.transform.childCount > 0)
+        if (contentElement.childCount > 0)
         {
             // Destroy is deferred to the end of the frame, so the loop can walk the children while
             // they are being removed.

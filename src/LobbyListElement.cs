@@ -34,11 +34,11 @@ public class LobbyListElement : MonoBehaviour
 
         if (isMe == true)
         {
-            DeleteLobbyButton.gameObject.SetActive(true);
+            DeleteLobbyButton.SetActive(true);
         }
         else
         {
-            DeleteLobbyButton.gameObject.SetActive(false);
+            DeleteLobbyButton.SetActive(false);
         }
 
         gameModeText.text = gMode;

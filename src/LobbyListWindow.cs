@@ -53,7 +53,7 @@ public class LobbyListWindow : MonoBehaviour
         // Drawn once per refresh, so all five names share it.
         int rndat = Random.Range(10, 99);
 
-        if (ListContent.transform.childCount > 0)
+        if (ListContent.childCount > 0)
         {
             foreach (Transform transf in ListContent)
             {
@@ -80,7 +80,7 @@ public class LobbyListWindow : MonoBehaviour
             int rnd = Random.Range(1234, 9999);
             int wd = Random.Range(99, 999);
             string testmode = "TestGameMode";
-            GameObject listElement = Instantiate(listElementPrefab.gameObject, ListContent.transform);
+            GameObject listElement = Instantiate(listElementPrefab.gameObject, ListContent);
             // Integer arithmetic: with rndat 40 and i 3 the name is "LobbyName:60", and row 0 is
             // always "LobbyName:0".
             listElement.GetComponent<LobbyListElement>().InitData("LobbyName:" + (rndat * i) / 2, 2, 10, "MapName:" + i, wd.ToString(), rnd.ToString(), mail, testmode);

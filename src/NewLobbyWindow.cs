@@ -87,7 +87,7 @@ public class NewLobbyWindow : MonoBehaviour
                 MyLobbyManager.Instance.errorWindow.ShowError("Error!", "Fill all fields.");
                 return;
             }
-            string gMod = gMode.options[gMode.value].text.ToString();
+            string gMod = gMode.options[gMode.value].text;
 
             MyLobbyManager.Instance.CreateLobby(name, mPlayers, isPrivate, mapname, gMod);
         }

@@ -25,7 +25,7 @@ public class WeaponSystemVisual : MonoBehaviour
     public void ShowMuzzleFlash()
     {
         
-        GameObject spawnedFlash = Instantiate(_wp.MuzzleFlash.gameObject, currentWeaponVisual.gameObject.GetComponent<WeaponController>().muzzleFlashPosition.transform);
+        GameObject spawnedFlash = Instantiate(_wp.MuzzleFlash.gameObject, currentWeaponVisual.GetComponent<WeaponController>().muzzleFlashPosition);
         spawnedFlash.transform.rotation = Quaternion.identity;
         spawnedFlash.GetComponent<ParticleSystem>().Play();
         // The flash object is destroyed after half a second, so flashes from rapid fire do not
