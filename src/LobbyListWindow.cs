@@ -51,7 +51,7 @@ public class LobbyListWindow : MonoBehaviour
     {
         currentTime = totalTime;
         // Drawn once per refresh, so all five names share it.
-        int rndat = Random.Range(10, 99);
+        int randomName = Random.Range(10, 99);
 
         if (ListContent.childCount > 0)
         {
@@ -65,25 +65,25 @@ public class LobbyListWindow : MonoBehaviour
         // button.
         for (int i = 0; i < 5; i++)
         {
-            bool mail = false;
+            bool isMine = false;
 
             if (i % 2 == 0)
             {
-                mail = false;
+                isMine = false;
             }
             else
             {
-                mail = true;
+                isMine = true;
             }
 
 
-            int rnd = Random.Range(1234, 9999);
-            int wd = Random.Range(99, 999);
+            int lobbyCode = Random.Range(1234, 9999);
+            int lobbyId = Random.Range(99, 999);
             string testmode = "TestGameMode";
             GameObject listElement = Instantiate(listElementPrefab.gameObject, ListContent);
-            // Integer arithmetic: with rndat 40 and i 3 the name is "LobbyName:60", and row 0 is
-            // always "LobbyName:0".
-            listElement.GetComponent<LobbyListElement>().InitData("LobbyName:" + (rndat * i) / 2, 2, 10, "MapName:" + i, wd.ToString(), rnd.ToString(), mail, testmode);
+            // Integer arithmetic: with randomName 40 and i 3 the name is "LobbyName:60", and row 0
+            // is always "LobbyName:0".
+            listElement.GetComponent<LobbyListElement>().InitData("LobbyName:" + (randomName * i) / 2, 2, 10, "MapName:" + i, lobbyId.ToString(), lobbyCode.ToString(), isMine, testmode);
         }
     }
 

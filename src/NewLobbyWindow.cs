@@ -98,9 +98,9 @@ public class NewLobbyWindow : MonoBehaviour
         List<TMP_Dropdown.OptionData> items = new List<TMP_Dropdown.OptionData>();
         var names = Enum.GetNames(typeof(Base.OnlineGameMode));
 
-        foreach (var pickupName in names)
+        foreach (var modeName in names)
         {
-            items.Add(new TMP_Dropdown.OptionData(pickupName));
+            items.Add(new TMP_Dropdown.OptionData(modeName));
         }
 
         gMode.ClearOptions();

@@ -71,15 +71,15 @@ public class SoloGameManager : MonoBehaviour
             // in BtnLoadScene.
             if (_newElement.GetComponent<MapDisplayElement>().isLocked)
             {
-                int _indexOfOldMap = mapDisplays.IndexOf(_newElement);
-                var lockedColor = mapDisplays[_indexOfOldMap].GetComponent<MapDisplayElement>().lockedCollor;
-                mapDisplays[_indexOfOldMap].GetComponent<MapDisplayElement>().foreground.color = lockedColor;
+                int _indexOfNewMap = mapDisplays.IndexOf(_newElement);
+                var lockedColor = mapDisplays[_indexOfNewMap].GetComponent<MapDisplayElement>().lockedCollor;
+                mapDisplays[_indexOfNewMap].GetComponent<MapDisplayElement>().foreground.color = lockedColor;
             }
             else
             {
-                int _indexOfOldMap = mapDisplays.IndexOf(_newElement);
-                var sellectedColor = mapDisplays[_indexOfOldMap].GetComponent<MapDisplayElement>().sellectedColor;
-                mapDisplays[_indexOfOldMap].GetComponent<MapDisplayElement>().foreground.color = sellectedColor;
+                int _indexOfNewMap = mapDisplays.IndexOf(_newElement);
+                var sellectedColor = mapDisplays[_indexOfNewMap].GetComponent<MapDisplayElement>().sellectedColor;
+                mapDisplays[_indexOfNewMap].GetComponent<MapDisplayElement>().foreground.color = sellectedColor;
             }
             selectedMapElement = _newElement;
             // Selecting any card, locked or not, sets SceneToLoad, so it is null only before the
